@@ -1,4 +1,5 @@
 using Robotics;
+using Robotics.Proxy;
 using W3C.Soap;
 using Microsoft.Dss.Core.Attributes;
 using Microsoft.Dss.Core.DsspHttp;

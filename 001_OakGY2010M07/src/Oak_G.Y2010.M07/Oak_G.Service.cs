@@ -1,4 +1,5 @@
 using Robotics;
+using Robotics.Proxy;
 using System.ComponentModel;
 using W3C.Soap;
 using Microsoft.Dss.Core;
