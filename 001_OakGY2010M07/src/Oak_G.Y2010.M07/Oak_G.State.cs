@@ -1,0 +1,45 @@
+using System;
+using System.Buffers.Binary;
+using System.IO;
+using UsbHid;
+
+namespace Robotics
+{
+    public partial class Oak_GState
+    {
+        /// <summary>
+        /// Resets the readings and finds the attached Oak G
+        /// </summary>
+        public void initialize()
+        {
+            frameNumber = 0;
+            accelerationX = 0;
+            accelerationY = 0;
+            accelerationZ = 0;
+            userDeviceName = "";
+            string[] paths = HidDevice.Find(Module1.Product);
+            devicePath_ = paths.Length > 0 ? paths[0] : "";
+        }
+
+        /// <summary>
+        /// Reads the newest input report and the device's user name; false when no device answers
+        /// </summary>
+        public bool update()
+        {
+            try
+            {
+                byte[] report = Module1.ReadInput(devicePath_);
+                frameNumber = BinaryPrimitives.ReadUInt16LittleEndian(report.AsSpan(1));
+                accelerationX = BinaryPrimitives.ReadInt16LittleEndian(report.AsSpan(3)) / 1000f;
+                accelerationY = BinaryPrimitives.ReadInt16LittleEndian(report.AsSpan(5)) / 1000f;
+                accelerationZ = BinaryPrimitives.ReadInt16LittleEndian(report.AsSpan(7)) / 1000f;
+                userDeviceName = Module1.ReadName(devicePath_, true, Module1.UserDeviceName, 0);
+                return true;
+            }
+            catch (IOException)
+            {
+                return false;
+            }
+        }
+    }
+}
