@@ -166,13 +166,9 @@ namespace Microsoft.Dss.ServiceModel.DsspServiceBase
             foreach (MemberInfo member in value.GetType().GetMembers().Where(m => m.IsDefined(typeof(DataMemberAttribute))))
             {
                 MemberInfo targetMember = type.GetMember(member.Name).FirstOrDefault();
-                if (member is FieldInfo field && targetMember != null)
+                if (targetMember != null)
                 {
-                    SetValue(targetMember, copy, field.GetValue(value));
-                }
-                else if (member is PropertyInfo property && targetMember != null)
-                {
-                    SetValue(targetMember, copy, property.GetValue(value));
+                    SetValue(targetMember, copy, member is FieldInfo field ? field.GetValue(value) : ((PropertyInfo)member).GetValue(value));
                 }
             }
             return copy;
