@@ -1,7 +1,8 @@
 // Stand-in for the USB HID layer and for the Lanbemex Oak G behind it (a device, not to be had here).
 // One simulated Oak G is attached while the environment variable OAKG_SAMPLES names a file of
 // samples, one reading a line as "x y z" in m/s²; each input report takes the next line, and after
-// the last line it starts again. With no such file no Oak G is attached.
+// the last line it starts again. With no such file no Oak G is attached. Like a device that stays
+// plugged in, it keeps its settings, registers and frame number when it is closed and opened again.
 //
 // The report layout is this stand-in's own; numbers are little-endian.
 // Feature report, 32 bytes, written with SetFeature; GetFeature reads the answer back in the same layout:
@@ -30,6 +31,7 @@ namespace UsbHid
     {
         private const string OakGPath = "hid/oak-g/0";
         private const int Channels = 4;
+        private static readonly Dictionary<string, HidDevice> Attached = new Dictionary<string, HidDevice>();
         private readonly List<short[]> _samples = new List<short[]>();
         private readonly Dictionary<int, byte[]>[] _memory = { new Dictionary<int, byte[]>(), new Dictionary<int, byte[]>() };
         private readonly byte[] _registers = new byte[256];
@@ -65,7 +67,20 @@ namespace UsbHid
         /// </summary>
         public static HidDevice Open(string path)
         {
-            return Array.IndexOf(Find("Oak G"), path) >= 0 ? new HidDevice(Environment.GetEnvironmentVariable("OAKG_SAMPLES")) : null;
+            if (Array.IndexOf(Find("Oak G"), path) < 0)
+            {
+                return null;
+            }
+            string samplesFile = Environment.GetEnvironmentVariable("OAKG_SAMPLES");
+            lock (Attached)
+            {
+                if (!Attached.TryGetValue(samplesFile, out HidDevice device))
+                {
+                    device = Attached[samplesFile] = new HidDevice(samplesFile);
+                }
+                device._open = true;
+                return device;
+            }
         }
 
         public void Close()

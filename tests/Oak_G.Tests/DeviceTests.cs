@@ -115,5 +115,17 @@ namespace Oak_G.Tests
             Assert.Equal(3, Assert.IsType<GetLedModeResponse>(_oak.GetLedMode(new GetLedModeQuery { VolatileMem = true }).Take()).LedMode);
             Assert.Equal(1, Assert.IsType<GetLedModeResponse>(_oak.GetLedMode(new GetLedModeQuery()).Take()).LedMode);
         }
+
+        [Fact]
+        public void StartingAnotherServiceKeepsTheDevicesSettingsAndReadings()
+        {
+            _oak.SetLedMode(new SetLedModeQuery { LedMode = 1 }).Take();
+            _oak.SetRegisterValue(new SetRegisterValueQuery { Address = 9, Value = 7 }).Take();
+            Oak_GState first = Assert.IsType<Oak_GState>(_oak.Get().Take());
+            StartService();
+            Assert.Equal(1, Assert.IsType<GetLedModeResponse>(_oak.GetLedMode(new GetLedModeQuery()).Take()).LedMode);
+            Assert.Equal(7, Assert.IsType<GetRegisterValueResponse>(_oak.GetRegisterValue(new GetRegisterValueQuery { Address = 9 }).Take()).Value);
+            Assert.Equal(first.FrameNumber + 1, Assert.IsType<Oak_GState>(_oak.Get().Take()).FrameNumber);
+        }
     }
 }
