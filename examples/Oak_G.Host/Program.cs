@@ -47,7 +47,8 @@ namespace Oak_GHost
         private static void Request(Oak_GOperations oak_G, string[] words)
         {
             MethodInfo helper = typeof(Oak_GOperations).GetMethods()
-                .FirstOrDefault(m => m.Name == words[0] && m.GetParameters().Length == 1 && !m.GetParameters()[0].IsOut);
+                .FirstOrDefault(m => m.Name == words[0] && m.GetParameters().Length == 1 && !m.GetParameters()[0].IsOut
+                                     && typeof(PortSet).IsAssignableFrom(m.ReturnType));
             if (helper == null)
             {
                 Console.WriteLine("Unknown operation: " + words[0]);

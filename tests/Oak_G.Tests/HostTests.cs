@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+using System.Reflection;
 using Microsoft.Dss.ServiceModel.Dssp;
 using Microsoft.Dss.Services.Constructor;
 using W3C.Soap;
@@ -28,6 +31,26 @@ namespace Oak_G.Tests
             Assert.IsType<DefaultDropResponseType>(oak.DsspDefaultDrop().Take());
             Assert.IsType<Fault>(oak.Get().Take());
             Assert.IsType<Fault>(oak.DsspDefaultLookup().Take());
+        }
+
+        [Fact]
+        public void ExampleReportsAMethodThatIsNoOperationAndGoesOn()
+        {
+            TextReader input = Console.In;
+            TextWriter output = Console.Out;
+            StringWriter printed = new StringWriter();
+            Console.SetIn(new StringReader("Equals\nPost\nPostUnknownType\nGet\n"));
+            Console.SetOut(printed);
+            try
+            {
+                Type.GetType("Oak_GHost.Program, Oak_G.Host").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            }
+            finally
+            {
+                Console.SetIn(input);
+                Console.SetOut(output);
+            }
+            Assert.StartsWith("Unknown operation: Equals\nUnknown operation: Post\nUnknown operation: PostUnknownType\nOak_GState\n", printed.ToString().Replace("\r\n", "\n"));
         }
 
         [Fact]
