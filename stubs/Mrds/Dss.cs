@@ -95,7 +95,8 @@ namespace Microsoft.Dss.Core.Attributes
 
     public enum ServiceHandlerBehavior
     {
-        Concurrent
+        Concurrent,
+        Exclusive
     }
 
     [AttributeUsage(AttributeTargets.Method)]
@@ -103,7 +104,10 @@ namespace Microsoft.Dss.Core.Attributes
     {
         public ServiceHandlerAttribute(ServiceHandlerBehavior behavior)
         {
+            Behavior = behavior;
         }
+
+        public ServiceHandlerBehavior Behavior { get; private set; }
     }
 }
 

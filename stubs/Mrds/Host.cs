@@ -1,5 +1,6 @@
 // Stand-in for what the MRDS host (DssHost) does for a service, which no registry serves:
-// the service base that runs [ServiceHandler] methods for messages on the [ServicePort] port and
+// the service base that runs [ServiceHandler] methods for messages on the [ServicePort] port (an
+// exclusive one alone, concurrent ones side by side, as the CCR interleave does) and
 // answers DSSP lookup and drop, the constructor service that creates a service by its contract
 // from the assemblies in the program's folder, and the forwarder a client's proxy port posts through.
 using System;
@@ -7,6 +8,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using Microsoft.Ccr.Core;
 using Microsoft.Dss.Core.Attributes;
 using Microsoft.Dss.ServiceModel.Dssp;
@@ -18,6 +20,7 @@ namespace Microsoft.Dss.ServiceModel.DsspServiceBase
     {
         private static readonly Dictionary<string, DsspServiceBase> Services = new Dictionary<string, DsspServiceBase>();
         private readonly DsspServiceCreationPort _creationPort;
+        private readonly ReaderWriterLockSlim _interleave = new ReaderWriterLockSlim();
         private PortSet _mainPort;
         private string _service;
 
@@ -41,13 +44,44 @@ namespace Microsoft.Dss.ServiceModel.DsspServiceBase
             Receive(typeof(DsspDefaultDrop), drop => Drop((DsspDefaultDrop)drop));
             foreach (MethodInfo handler in GetType().GetMethods().Where(m => m.IsDefined(typeof(ServiceHandlerAttribute))))
             {
-                Receive(handler.GetParameters()[0].ParameterType, message => handler.Invoke(this, new[] { message }));
+                bool exclusive = handler.GetCustomAttribute<ServiceHandlerAttribute>().Behavior == ServiceHandlerBehavior.Exclusive;
+                Receive(handler.GetParameters()[0].ParameterType, message => Interleave(exclusive, () => handler.Invoke(this, new[] { message })));
             }
             lock (Services)
             {
                 Services[_service] = this;
             }
             _creationPort.Post(new CreateResponse(_service));
+        }
+
+        /// <summary>
+        /// Runs an exclusive handler while no other handler of the service runs, a concurrent one beside other concurrent ones
+        /// </summary>
+        private void Interleave(bool exclusive, Action handler)
+        {
+            if (exclusive)
+            {
+                _interleave.EnterWriteLock();
+            }
+            else
+            {
+                _interleave.EnterReadLock();
+            }
+            try
+            {
+                handler();
+            }
+            finally
+            {
+                if (exclusive)
+                {
+                    _interleave.ExitWriteLock();
+                }
+                else
+                {
+                    _interleave.ExitReadLock();
+                }
+            }
         }
 
         private void Receive(Type message, Action<object> receiver)

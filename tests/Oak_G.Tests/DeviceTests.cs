@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using Microsoft.Dss.Core.DsspHttp;
 using Microsoft.Dss.ServiceModel.Dssp;
 using Robotics.Proxy;
@@ -31,6 +32,17 @@ namespace Oak_G.Tests
             Assert.Equal(new[] { 0.001f, 0, -9.81f }, new[] { second.AccelerationX, second.AccelerationY, second.AccelerationZ });
             Assert.Equal(first.FrameNumber + 1, second.FrameNumber);
             Assert.Equal("Arm", second.UserDeviceName);
+        }
+
+        [Fact]
+        public void ReadersAtOnceEachGetAWholeReading()
+        {
+            float[][] samples = { new[] { 1.5f, -2.25f, 9.81f }, new[] { 0.001f, 0, -9.81f }, new[] { 3f, 4, 5 } };
+            Parallel.For(0, 20000, new ParallelOptions { MaxDegreeOfParallelism = 4 }, i =>
+            {
+                Oak_GState state = Assert.IsType<Oak_GState>(_oak.Get().Take());
+                Assert.Equal(samples[((int)state.FrameNumber - 1) % 3], new[] { state.AccelerationX, state.AccelerationY, state.AccelerationZ });
+            });
         }
 
         [Fact]

@@ -68,7 +68,7 @@ namespace Robotics
         /// Handles Get requests
         /// </summary>
         /// <param name="get">the Get request message</param>
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public void GetHandler(Get get)
         {
             if(!_state.update())
@@ -84,7 +84,7 @@ namespace Robotics
         /// <summary>
         /// Handles HTTP get requests.
         /// </summary>
-        [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public void HttpGetHandler(HttpGet httpGet)
         {
             if(!_state.update())
