@@ -11,6 +11,7 @@ using System.Reflection;
 using System.Threading;
 using Microsoft.Ccr.Core;
 using Microsoft.Dss.Core.Attributes;
+using Microsoft.Dss.Core.DsspHttp;
 using Microsoft.Dss.ServiceModel.Dssp;
 using W3C.Soap;
 
@@ -188,10 +189,15 @@ namespace Microsoft.Dss.ServiceModel.DsspServiceBase
         }
 
         /// <summary>
-        /// The value itself where it is of the type, else a new one of the type with its data members copied by name
+        /// The value itself where it is of the type, else a new one of the type with its data members copied by name;
+        /// an HTTP answer holds a copy of its body, as the body stands when the transport sends it
         /// </summary>
         private static object Copy(object value, Type type)
         {
+            if (value is HttpResponseType response)
+            {
+                return new HttpResponseType(typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(response.Body, null));
+            }
             if (value == null || type.IsInstanceOfType(value))
             {
                 return value;

@@ -51,6 +51,8 @@ namespace Oak_G.Tests
             HttpResponseType response = Assert.IsType<HttpResponseType>(_oak.HttpGet().Take());
             Robotics.Oak_GState state = Assert.IsType<Robotics.Oak_GState>(response.Body);
             Assert.Equal((1f, 1.5f, 9.81f), (state.FrameNumber, state.AccelerationX, state.AccelerationZ));
+            _oak.Get().Take();
+            Assert.Equal((1f, 1.5f, 9.81f), (state.FrameNumber, state.AccelerationX, state.AccelerationZ));
         }
 
         [Fact]
