@@ -58,7 +58,7 @@ namespace Robotics
                 _state.initialize();
             }
             
-            Module1.Oak_Initialize_a();
+            OakGDevices.Open();
 
             base.Start();
         }
@@ -73,7 +73,7 @@ namespace Robotics
         {
             if(!_state.update())
             {
-                get.ResponsePort.Post(Module1.dc("GetHandler failed"));
+                get.ResponsePort.Post(OakGDevices.CreateFault("GetHandler failed"));
             }
             else
             {
@@ -89,7 +89,7 @@ namespace Robotics
         {
             if(!_state.update())
             {
-                httpGet.ResponsePort.Post(Module1.dc("HttpGetHandler failed"));
+                httpGet.ResponsePort.Post(OakGDevices.CreateFault("HttpGetHandler failed"));
             }
             else
             {
@@ -103,7 +103,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void SetReportModeHandler(SetReportMode reportMode)
         {
-            Module1.dd(reportMode, _state.devicePath_);
+            OakGDevices.SetReportMode(reportMode, _state.devicePath_);
         }
         /// <summary>
         /// Handles GetReportMode requests
@@ -112,7 +112,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void GetReportModeHandler(GetReportMode reportMode)
         {
-            Module1.de(reportMode, _state.devicePath_);
+            OakGDevices.GetReportMode(reportMode, _state.devicePath_);
         }
         /// <summary>
         /// Handles SetLedMode requests
@@ -121,7 +121,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void SetLedModeHandler(SetLedMode ledMode)
         {
-            Module1.df(ledMode, _state.devicePath_);
+            OakGDevices.SetLedMode(ledMode, _state.devicePath_);
         }
         /// <summary>
         /// Handles GetLedMode requests
@@ -130,7 +130,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void GetLedModeHandler(GetLedMode ledMode)
         {
-            Module1.dg(ledMode, _state.devicePath_);
+            OakGDevices.GetLedMode(ledMode, _state.devicePath_);
         }
         /// <summary>
         /// Handles SetReportRate requests
@@ -139,7 +139,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void SetReportRateHandler(SetReportRate reportRate)
         {
-            Module1.dh(reportRate, _state.devicePath_);
+            OakGDevices.SetReportRate(reportRate, _state.devicePath_);
         }
         /// <summary>
         /// Handles GetReportRate requests
@@ -148,7 +148,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void GetReportRateHandler(GetReportRate reportRate)
         {
-            Module1.di(reportRate, _state.devicePath_);
+            OakGDevices.GetReportRate(reportRate, _state.devicePath_);
         }
         /// <summary>
         /// Handles SetSampleRate requests
@@ -157,7 +157,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void SetSampleRateHandler(SetSampleRate sampleRate)
         {
-            Module1.dj(sampleRate, _state.devicePath_);
+            OakGDevices.SetSampleRate(sampleRate, _state.devicePath_);
         }
         /// <summary>
         /// Handles GetSampleRate requests
@@ -166,7 +166,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void GetSampleRateHandler(GetSampleRate sampleRate)
         {
-            Module1.dk(sampleRate, _state.devicePath_);
+            OakGDevices.GetSampleRate(sampleRate, _state.devicePath_);
         }
         /// <summary>
         /// Handles SetUserDeviceName requests
@@ -175,7 +175,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void SetUserDeviceNameHandler(SetUserDeviceName userDeviceName)
         {
-            Module1.dl(userDeviceName, _state.devicePath_);
+            OakGDevices.SetUserDeviceName(userDeviceName, _state.devicePath_);
         }
         /// <summary>
         /// Handles GetUserDeviceName requests
@@ -184,7 +184,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void GetUserDeviceNameHandler(GetUserDeviceName userDeviceName)
         {
-            Module1.dm(userDeviceName, _state.devicePath_);
+            OakGDevices.GetUserDeviceName(userDeviceName, _state.devicePath_);
         }
         /// <summary>
         /// Handles SetUserChannelName requests
@@ -193,7 +193,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void SetUserChannelNameHandler(SetUserChannelName userDeviceName)
         {
-            Module1.dn(userDeviceName, _state.devicePath_);
+            OakGDevices.SetUserChannelName(userDeviceName, _state.devicePath_);
         }
         /// <summary>
         /// Handles GetUserChannelName requests
@@ -202,7 +202,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void GetUserChannelNameHandler(GetUserChannelName userDeviceName)
         {
-            Module1.dp(userDeviceName, _state.devicePath_);
+            OakGDevices.GetUserChannelName(userDeviceName, _state.devicePath_);
         }
         /// <summary>
         /// Handles SetRegisterValue requests
@@ -211,7 +211,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void SetRegisterValueHandler(SetRegisterValue registerValue)
         {
-            Module1.dq(registerValue, _state.devicePath_);
+            OakGDevices.SetRegisterValue(registerValue, _state.devicePath_);
         }
         /// <summary>
         /// Handles GetRegisterValue requests
@@ -220,7 +220,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void GetRegisterValueHandler(GetRegisterValue registerValue)
         {
-            Module1.dr(registerValue, _state.devicePath_);
+            OakGDevices.GetRegisterValue(registerValue, _state.devicePath_);
         }
     }
 }

@@ -17,7 +17,7 @@ namespace Robotics
             accelerationY = 0;
             accelerationZ = 0;
             userDeviceName = "";
-            string[] paths = HidDevice.Find(Module1.Product);
+            string[] paths = HidDevice.Find(OakGDevices.Product);
             devicePath_ = paths.Length > 0 ? paths[0] : "";
         }
 
@@ -28,12 +28,12 @@ namespace Robotics
         {
             try
             {
-                byte[] report = Module1.ReadInput(devicePath_);
+                byte[] report = OakGDevices.ReadInput(devicePath_);
                 frameNumber = BinaryPrimitives.ReadUInt16LittleEndian(report.AsSpan(1));
                 accelerationX = BinaryPrimitives.ReadInt16LittleEndian(report.AsSpan(3)) / 1000f;
                 accelerationY = BinaryPrimitives.ReadInt16LittleEndian(report.AsSpan(5)) / 1000f;
                 accelerationZ = BinaryPrimitives.ReadInt16LittleEndian(report.AsSpan(7)) / 1000f;
-                userDeviceName = Module1.ReadName(devicePath_, true, Module1.UserDeviceName, 0);
+                userDeviceName = OakGDevices.ReadName(devicePath_, true, OakGDevices.UserDeviceName, 0);
                 return true;
             }
             catch (IOException)

@@ -16,7 +16,7 @@ namespace Robotics
     /// Device access for Oak_G: each request is written to the Oak G as a feature report,
     /// and the device's answer is read back and posted on the operation's response port
     /// </summary>
-    internal static class Module1
+    internal static class OakGDevices
     {
         internal const string Product = "Oak G";
         internal const byte UserDeviceName = 5;
@@ -30,7 +30,7 @@ namespace Robotics
         /// <summary>
         /// Opens the attached Oak G devices
         /// </summary>
-        public static void Oak_Initialize_a()
+        public static void Open()
         {
             lock (devices)
             {
@@ -49,77 +49,77 @@ namespace Robotics
         /// <summary>
         /// A Fault with the reason
         /// </summary>
-        public static Fault dc(string reason)
+        public static Fault CreateFault(string reason)
         {
             return new Fault(reason);
         }
 
-        public static void dd(SetReportMode reportMode, string devicePath)
+        public static void SetReportMode(SetReportMode reportMode, string devicePath)
         {
             Reply(reportMode.ResponsePort, () => Write(devicePath, reportMode.Body.VolatileMem, ReportMode, 0, Int(reportMode.Body.ReportMode)));
         }
 
-        public static void de(GetReportMode reportMode, string devicePath)
+        public static void GetReportMode(GetReportMode reportMode, string devicePath)
         {
             Reply(reportMode.ResponsePort, () => new GetReportModeResponse { ReportMode = ReadInt(devicePath, reportMode.Body.VolatileMem, ReportMode) });
         }
 
-        public static void df(SetLedMode ledMode, string devicePath)
+        public static void SetLedMode(SetLedMode ledMode, string devicePath)
         {
             Reply(ledMode.ResponsePort, () => Write(devicePath, ledMode.Body.VolatileMem, LedMode, 0, Int(ledMode.Body.LedMode)));
         }
 
-        public static void dg(GetLedMode ledMode, string devicePath)
+        public static void GetLedMode(GetLedMode ledMode, string devicePath)
         {
             Reply(ledMode.ResponsePort, () => new GetLedModeResponse { LedMode = ReadInt(devicePath, ledMode.Body.VolatileMem, LedMode) });
         }
 
-        public static void dh(SetReportRate reportRate, string devicePath)
+        public static void SetReportRate(SetReportRate reportRate, string devicePath)
         {
             Reply(reportRate.ResponsePort, () => Write(devicePath, reportRate.Body.VolatileMem, ReportRate, 0, Int(reportRate.Body.ReportRate)));
         }
 
-        public static void di(GetReportRate reportRate, string devicePath)
+        public static void GetReportRate(GetReportRate reportRate, string devicePath)
         {
             Reply(reportRate.ResponsePort, () => new GetReportRateResponse { ReportRate = ReadInt(devicePath, reportRate.Body.VolatileMem, ReportRate) });
         }
 
-        public static void dj(SetSampleRate sampleRate, string devicePath)
+        public static void SetSampleRate(SetSampleRate sampleRate, string devicePath)
         {
             Reply(sampleRate.ResponsePort, () => Write(devicePath, sampleRate.Body.VolatileMem, SampleRate, 0, Int(sampleRate.Body.SampleRate)));
         }
 
-        public static void dk(GetSampleRate sampleRate, string devicePath)
+        public static void GetSampleRate(GetSampleRate sampleRate, string devicePath)
         {
             Reply(sampleRate.ResponsePort, () => new GetSampleRateResponse { SampleRate = ReadInt(devicePath, sampleRate.Body.VolatileMem, SampleRate) });
         }
 
-        public static void dl(SetUserDeviceName userDeviceName, string devicePath)
+        public static void SetUserDeviceName(SetUserDeviceName userDeviceName, string devicePath)
         {
             Reply(userDeviceName.ResponsePort, () => Write(devicePath, userDeviceName.Body.VolatileMem, UserDeviceName, 0, Name(userDeviceName.Body.UserDeviceName)));
         }
 
-        public static void dm(GetUserDeviceName userDeviceName, string devicePath)
+        public static void GetUserDeviceName(GetUserDeviceName userDeviceName, string devicePath)
         {
             Reply(userDeviceName.ResponsePort, () => new GetUserDeviceNameResponse(ReadName(devicePath, userDeviceName.Body.VolatileMem, UserDeviceName, 0)));
         }
 
-        public static void dn(SetUserChannelName userChannelName, string devicePath)
+        public static void SetUserChannelName(SetUserChannelName userChannelName, string devicePath)
         {
             Reply(userChannelName.ResponsePort, () => Write(devicePath, userChannelName.Body.VolatileMem, UserChannelName, userChannelName.Body.Channel, Name(userChannelName.Body.UserChannelName)));
         }
 
-        public static void dp(GetUserChannelName userChannelName, string devicePath)
+        public static void GetUserChannelName(GetUserChannelName userChannelName, string devicePath)
         {
             Reply(userChannelName.ResponsePort, () => new GetUserChannelNameResponse { UserChannelName = ReadName(devicePath, userChannelName.Body.VolatileMem, UserChannelName, userChannelName.Body.Channel) });
         }
 
-        public static void dq(SetRegisterValue registerValue, string devicePath)
+        public static void SetRegisterValue(SetRegisterValue registerValue, string devicePath)
         {
             Reply(registerValue.ResponsePort, () => Write(devicePath, true, Register, registerValue.Body.Address, new[] { registerValue.Body.Value }));
         }
 
-        public static void dr(GetRegisterValue registerValue, string devicePath)
+        public static void GetRegisterValue(GetRegisterValue registerValue, string devicePath)
         {
             Reply(registerValue.ResponsePort, () => new GetRegisterValueResponse(Request(devicePath, Get, true, Register, registerValue.Body.Address, null)[ValueOffset]));
         }
@@ -155,7 +155,7 @@ namespace Robotics
             }
             catch (Exception e) when (e is IOException || e is ArgumentException)
             {
-                responsePort.Post(dc(e.Message));
+                responsePort.Post(CreateFault(e.Message));
                 return;
             }
             responsePort.Post(response);
