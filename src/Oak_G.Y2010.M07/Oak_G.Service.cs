@@ -103,7 +103,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void SetReportModeHandler(SetReportMode reportMode)
         {
-            OakGDevices.SetReportMode(reportMode, _state.devicePath_);
+            OakGDevices.SetReportMode(reportMode, _state.devicePath);
         }
         /// <summary>
         /// Handles GetReportMode requests
@@ -112,7 +112,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void GetReportModeHandler(GetReportMode reportMode)
         {
-            OakGDevices.GetReportMode(reportMode, _state.devicePath_);
+            OakGDevices.GetReportMode(reportMode, _state.devicePath);
         }
         /// <summary>
         /// Handles SetLedMode requests
@@ -121,7 +121,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void SetLedModeHandler(SetLedMode ledMode)
         {
-            OakGDevices.SetLedMode(ledMode, _state.devicePath_);
+            OakGDevices.SetLedMode(ledMode, _state.devicePath);
         }
         /// <summary>
         /// Handles GetLedMode requests
@@ -130,7 +130,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void GetLedModeHandler(GetLedMode ledMode)
         {
-            OakGDevices.GetLedMode(ledMode, _state.devicePath_);
+            OakGDevices.GetLedMode(ledMode, _state.devicePath);
         }
         /// <summary>
         /// Handles SetReportRate requests
@@ -139,7 +139,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void SetReportRateHandler(SetReportRate reportRate)
         {
-            OakGDevices.SetReportRate(reportRate, _state.devicePath_);
+            OakGDevices.SetReportRate(reportRate, _state.devicePath);
         }
         /// <summary>
         /// Handles GetReportRate requests
@@ -148,7 +148,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void GetReportRateHandler(GetReportRate reportRate)
         {
-            OakGDevices.GetReportRate(reportRate, _state.devicePath_);
+            OakGDevices.GetReportRate(reportRate, _state.devicePath);
         }
         /// <summary>
         /// Handles SetSampleRate requests
@@ -157,7 +157,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void SetSampleRateHandler(SetSampleRate sampleRate)
         {
-            OakGDevices.SetSampleRate(sampleRate, _state.devicePath_);
+            OakGDevices.SetSampleRate(sampleRate, _state.devicePath);
         }
         /// <summary>
         /// Handles GetSampleRate requests
@@ -166,7 +166,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void GetSampleRateHandler(GetSampleRate sampleRate)
         {
-            OakGDevices.GetSampleRate(sampleRate, _state.devicePath_);
+            OakGDevices.GetSampleRate(sampleRate, _state.devicePath);
         }
         /// <summary>
         /// Handles SetUserDeviceName requests
@@ -175,7 +175,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void SetUserDeviceNameHandler(SetUserDeviceName userDeviceName)
         {
-            OakGDevices.SetUserDeviceName(userDeviceName, _state.devicePath_);
+            OakGDevices.SetUserDeviceName(userDeviceName, _state.devicePath);
         }
         /// <summary>
         /// Handles GetUserDeviceName requests
@@ -184,25 +184,25 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void GetUserDeviceNameHandler(GetUserDeviceName userDeviceName)
         {
-            OakGDevices.GetUserDeviceName(userDeviceName, _state.devicePath_);
+            OakGDevices.GetUserDeviceName(userDeviceName, _state.devicePath);
         }
         /// <summary>
         /// Handles SetUserChannelName requests
         /// </summary>
-        /// <param name="userDeviceName">the SetUserChannelName request message</param>
+        /// <param name="userChannelName">the SetUserChannelName request message</param>
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
-        public void SetUserChannelNameHandler(SetUserChannelName userDeviceName)
+        public void SetUserChannelNameHandler(SetUserChannelName userChannelName)
         {
-            OakGDevices.SetUserChannelName(userDeviceName, _state.devicePath_);
+            OakGDevices.SetUserChannelName(userChannelName, _state.devicePath);
         }
         /// <summary>
         /// Handles GetUserChannelName requests
         /// </summary>
-        /// <param name="userDeviceName">the GetUserChannelName request message</param>
+        /// <param name="userChannelName">the GetUserChannelName request message</param>
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
-        public void GetUserChannelNameHandler(GetUserChannelName userDeviceName)
+        public void GetUserChannelNameHandler(GetUserChannelName userChannelName)
         {
-            OakGDevices.GetUserChannelName(userDeviceName, _state.devicePath_);
+            OakGDevices.GetUserChannelName(userChannelName, _state.devicePath);
         }
         /// <summary>
         /// Handles SetRegisterValue requests
@@ -211,7 +211,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void SetRegisterValueHandler(SetRegisterValue registerValue)
         {
-            OakGDevices.SetRegisterValue(registerValue, _state.devicePath_);
+            OakGDevices.SetRegisterValue(registerValue, _state.devicePath);
         }
         /// <summary>
         /// Handles GetRegisterValue requests
@@ -220,7 +220,7 @@ namespace Robotics
         [ServiceHandler(ServiceHandlerBehavior.Concurrent)]
         public void GetRegisterValueHandler(GetRegisterValue registerValue)
         {
-            OakGDevices.GetRegisterValue(registerValue, _state.devicePath_);
+            OakGDevices.GetRegisterValue(registerValue, _state.devicePath);
         }
     }
 }

@@ -18,7 +18,7 @@ namespace Robotics
             accelerationZ = 0;
             userDeviceName = "";
             string[] paths = HidDevice.Find(OakGDevices.Product);
-            devicePath_ = paths.Length > 0 ? paths[0] : "";
+            devicePath = paths.Length > 0 ? paths[0] : "";
         }
 
         /// <summary>
@@ -28,12 +28,12 @@ namespace Robotics
         {
             try
             {
-                byte[] report = OakGDevices.ReadInput(devicePath_);
+                byte[] report = OakGDevices.ReadInput(devicePath);
                 frameNumber = BinaryPrimitives.ReadUInt16LittleEndian(report.AsSpan(1));
                 accelerationX = BinaryPrimitives.ReadInt16LittleEndian(report.AsSpan(3)) / 1000f;
                 accelerationY = BinaryPrimitives.ReadInt16LittleEndian(report.AsSpan(5)) / 1000f;
                 accelerationZ = BinaryPrimitives.ReadInt16LittleEndian(report.AsSpan(7)) / 1000f;
-                userDeviceName = OakGDevices.ReadName(devicePath_, true, OakGDevices.UserDeviceName, 0);
+                userDeviceName = OakGDevices.ReadName(devicePath, true, OakGDevices.UserDeviceName, 0);
                 return true;
             }
             catch (IOException)

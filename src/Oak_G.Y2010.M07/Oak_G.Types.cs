@@ -15,7 +15,7 @@ namespace Robotics
         public float accelerationX;
         public float accelerationY;
         public float accelerationZ;
-        public string devicePath_ = "";
+        public string devicePath = "";
         public string userDeviceName = "";
 
         /// <summary>
