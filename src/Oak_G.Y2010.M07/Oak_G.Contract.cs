@@ -37,7 +37,7 @@ public class SetUserDeviceName : Update<SetUserDeviceNameQuery, PortSet<DefaultU
 public class GetUserDeviceNameQuery
 {[DataMember, Description("Should the setting be retrieved from volatile memory")]public bool VolatileMem;}
 [DataContract, Description("The user name of the device")]
-public class GetUserDeviceNameResponse{[DataMember, Description("The user name of the device")]public string UserDeviceName = "";public GetUserDeviceNameResponse(){}public GetUserDeviceNameResponse(string str) {UserDeviceName = str;}}
+public class GetUserDeviceNameResponse{[DataMember, Description("The user name of the device")]public string UserDeviceName = "";public GetUserDeviceNameResponse(){}public GetUserDeviceNameResponse(string userDeviceName) {UserDeviceName = userDeviceName;}}
 [Description("Get the user device name"), DisplayName("GetUserDeviceName")]
 public class GetUserDeviceName : Query<GetUserDeviceNameQuery, PortSet<GetUserDeviceNameResponse, Fault>>{}
 [DataContract, Description("Set User Channel Name")]
@@ -49,7 +49,7 @@ public class SetUserChannelName : Update<SetUserChannelNameQuery, PortSet<Defaul
 public class GetUserChannelNameQuery
 {[DataMember, Description("The index of the channel")]public int Channel;[DataMember, Description("Should the setting be retrieved from volatile memory")]public bool VolatileMem;}
 [DataContract, Description("The user name of the channel")]
-public class GetUserChannelNameResponse{[DataMember, Description("The user name of the channel")]public string UserChannelName = "";public GetUserChannelNameResponse(){}public GetUserChannelNameResponse(string str) {UserChannelName = str;}}
+public class GetUserChannelNameResponse{[DataMember, Description("The user name of the channel")]public string UserChannelName = "";public GetUserChannelNameResponse(){}public GetUserChannelNameResponse(string userChannelName) {UserChannelName = userChannelName;}}
 [Description("Get the user name channel"), DisplayName("GetUserChannelName")]
 public class GetUserChannelName : Query<GetUserChannelNameQuery, PortSet<GetUserChannelNameResponse, Fault>>{}
 [DataContract, Description("Set a register address value")]
