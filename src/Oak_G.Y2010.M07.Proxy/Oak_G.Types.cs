@@ -5,7 +5,6 @@ using Microsoft.Dss.Core;
 using System;
 using System.Xml.Serialization;
 using System.IO;
-using dss_lib=Microsoft.Dss.Core;
 using System.ComponentModel;
 namespace Robotics.Proxy
 {

@@ -5,7 +5,6 @@ using Microsoft.Dss.Core.Attributes;
 using Microsoft.Dss.Core.DsspHttp;
 using System.Xml.Serialization;
 using W3C.Soap;
-using xml_primitives = Microsoft.Dss.ServiceModel.Dssp;
 using Microsoft.Dss.Services.Constructor;
 
 namespace Robotics.Proxy
@@ -40,7 +39,7 @@ namespace Robotics.Proxy
         LookupRequestType body = new LookupRequestType();
         operation = new DsspDefaultLookup(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }    /// <summary>
     /// Retrieve information about a service instance. Http Support: true
     /// </summary>
@@ -69,7 +68,7 @@ namespace Robotics.Proxy
         }
         operation = new DsspDefaultLookup(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     #endregion
 
@@ -95,7 +94,7 @@ namespace Robotics.Proxy
         DropRequestType body = new DropRequestType();
         operation = new DsspDefaultDrop(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }    /// <summary>
     /// Drop the service. Http Support: true
     /// </summary>
@@ -124,7 +123,7 @@ namespace Robotics.Proxy
         }
         operation = new DsspDefaultDrop(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     #endregion
 
@@ -150,7 +149,7 @@ namespace Robotics.Proxy
         GetRequestType body = new GetRequestType();
         operation = new Get(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }    /// <summary>
     /// Gets the state for the service using a standard DSSP "Get" operation. Http Support: true
     /// </summary>
@@ -179,7 +178,7 @@ namespace Robotics.Proxy
         }
         operation = new Get(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     #endregion
 
@@ -204,7 +203,7 @@ namespace Robotics.Proxy
         HttpGetRequestType body = new HttpGetRequestType();
         operation = new HttpGet(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }    /// <summary>
     /// Used to view state data for this service in a web browser.
     /// </summary>
@@ -233,7 +232,7 @@ namespace Robotics.Proxy
         }
         operation = new HttpGet(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     #endregion
 
@@ -263,7 +262,7 @@ namespace Robotics.Proxy
         SetReportModeQuery body = new SetReportModeQuery();
         operation = new SetReportMode(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
     /// <summary>
@@ -296,7 +295,7 @@ namespace Robotics.Proxy
         }
         operation = new SetReportMode(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
 /// <summary>
@@ -321,7 +320,7 @@ namespace Robotics.Proxy
         GetReportModeQuery body = new GetReportModeQuery();
         operation = new GetReportMode(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
     /// <summary>
@@ -354,7 +353,7 @@ namespace Robotics.Proxy
         }
         operation = new GetReportMode(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
 /// <summary>
@@ -379,7 +378,7 @@ namespace Robotics.Proxy
         SetLedModeQuery body = new SetLedModeQuery();
         operation = new SetLedMode(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
     /// <summary>
@@ -412,7 +411,7 @@ namespace Robotics.Proxy
         }
         operation = new SetLedMode(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
 /// <summary>
@@ -437,7 +436,7 @@ namespace Robotics.Proxy
         GetLedModeQuery body = new GetLedModeQuery();
         operation = new GetLedMode(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
     /// <summary>
@@ -470,7 +469,7 @@ namespace Robotics.Proxy
         }
         operation = new GetLedMode(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
 /// <summary>
@@ -495,7 +494,7 @@ namespace Robotics.Proxy
         SetReportRateQuery body = new SetReportRateQuery();
         operation = new SetReportRate(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
     /// <summary>
@@ -528,7 +527,7 @@ namespace Robotics.Proxy
         }
         operation = new SetReportRate(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
 /// <summary>
@@ -553,7 +552,7 @@ namespace Robotics.Proxy
         GetReportRateQuery body = new GetReportRateQuery();
         operation = new GetReportRate(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
     /// <summary>
@@ -586,7 +585,7 @@ namespace Robotics.Proxy
         }
         operation = new GetReportRate(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
 /// <summary>
@@ -611,7 +610,7 @@ namespace Robotics.Proxy
         SetSampleRateQuery body = new SetSampleRateQuery();
         operation = new SetSampleRate(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
     /// <summary>
@@ -644,7 +643,7 @@ namespace Robotics.Proxy
         }
         operation = new SetSampleRate(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
 /// <summary>
@@ -669,7 +668,7 @@ namespace Robotics.Proxy
         GetSampleRateQuery body = new GetSampleRateQuery();
         operation = new GetSampleRate(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
     /// <summary>
@@ -702,7 +701,7 @@ namespace Robotics.Proxy
         }
         operation = new GetSampleRate(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
 /// <summary>
@@ -727,7 +726,7 @@ namespace Robotics.Proxy
         SetUserDeviceNameQuery body = new SetUserDeviceNameQuery();
         operation = new SetUserDeviceName(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
     /// <summary>
@@ -760,7 +759,7 @@ namespace Robotics.Proxy
         }
         operation = new SetUserDeviceName(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
 /// <summary>
@@ -785,7 +784,7 @@ namespace Robotics.Proxy
         GetUserDeviceNameQuery body = new GetUserDeviceNameQuery();
         operation = new GetUserDeviceName(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
     /// <summary>
@@ -818,7 +817,7 @@ namespace Robotics.Proxy
         }
         operation = new GetUserDeviceName(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
 /// <summary>
@@ -843,7 +842,7 @@ namespace Robotics.Proxy
         SetUserChannelNameQuery body = new SetUserChannelNameQuery();
         operation = new SetUserChannelName(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
     /// <summary>
@@ -876,7 +875,7 @@ namespace Robotics.Proxy
         }
         operation = new SetUserChannelName(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
 /// <summary>
@@ -901,7 +900,7 @@ namespace Robotics.Proxy
         GetUserChannelNameQuery body = new GetUserChannelNameQuery();
         operation = new GetUserChannelName(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
     /// <summary>
@@ -934,7 +933,7 @@ namespace Robotics.Proxy
         }
         operation = new GetUserChannelName(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
 /// <summary>
@@ -959,7 +958,7 @@ namespace Robotics.Proxy
         SetRegisterValueQuery body = new SetRegisterValueQuery();
         operation = new SetRegisterValue(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
     /// <summary>
@@ -992,7 +991,7 @@ namespace Robotics.Proxy
         }
         operation = new SetRegisterValue(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
 /// <summary>
@@ -1017,7 +1016,7 @@ namespace Robotics.Proxy
         GetRegisterValueQuery body = new GetRegisterValueQuery();
         operation = new GetRegisterValue(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
     /// <summary>
@@ -1050,7 +1049,7 @@ namespace Robotics.Proxy
         }
         operation = new GetRegisterValue(body);
         base.Post(operation);
-        return (Choice)operation.ResponsePort;
+        return operation.ResponsePort;
     }
     
     #endregion
