@@ -22,7 +22,7 @@ namespace Robotics
         }
 
         /// <summary>
-        /// Reads the newest input report and the device's user name; false when no device answers
+        /// Reads the newest input report and the device's user name; false when no device answers or it gives no name
         /// </summary>
         public bool update()
         {
@@ -36,7 +36,7 @@ namespace Robotics
                 userDeviceName = OakGDevices.ReadName(devicePath, true, OakGDevices.UserDeviceName, 0);
                 return true;
             }
-            catch (IOException)
+            catch (Exception e) when (e is IOException || e is ArgumentException)
             {
                 return false;
             }
