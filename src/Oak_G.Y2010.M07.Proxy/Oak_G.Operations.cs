@@ -152,7 +152,7 @@ namespace Robotics.Proxy
     [DisplayNameAttribute("GetLedMode")]
     [DescriptionAttribute("Get the LED mode of the device")]
     [XmlTypeAttribute(IncludeInSchema = false)]
-    public class GetLedMode : Update<GetLedModeQuery, PortSet<GetLedModeResponse, Fault>>
+    public class GetLedMode : Query<GetLedModeQuery, PortSet<GetLedModeResponse, Fault>>
     {
         /// <summary>
         /// Get Led Mode
